@@ -31,8 +31,11 @@ internal class RepairOfferLine
     public bool IconUsed;
 }
 
-internal class RepairItemData
+internal partial class RepairItemData
 {
+    /// <summary>
+    /// Null when the caller passes no requirement texts.
+    /// </summary>
     public List<string> reqstring;
     public List<string> reqplain;
     public ItemDrop.ItemData item;
